@@ -1,0 +1,7 @@
+namespace Infoking.BizPeri.Windows.Control
+{
+	public enum CustomComboBoxStyle
+	{
+		DropDownListSearch
+	}
+}

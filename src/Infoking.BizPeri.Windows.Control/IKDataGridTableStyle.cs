@@ -1,0 +1,6 @@
+namespace Infoking.BizPeri.Windows.Control
+{
+	public class IKDataGridTableStyle : System.Windows.Forms.DataGridTableStyle
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Infoking.BizPeri.Windows.Control
+{
+	public class IKDataGridTextBoxColumn : System.Windows.Forms.DataGridTextBoxColumn
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Infoking.Common.Windows.Control
+{
+	public class IKCheckBox : System.Windows.Forms.CheckBox
+	{
+	}
+}

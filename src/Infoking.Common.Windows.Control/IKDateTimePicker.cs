@@ -1,0 +1,6 @@
+namespace Infoking.Common.Windows.Control
+{
+	public class IKDateTimePicker : System.Windows.Forms.DateTimePicker
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Infoking.Common.Windows.Control
+{
+	public class IKPanel : System.Windows.Forms.Panel
+	{
+	}
+}
