@@ -8,9 +8,9 @@ namespace EvtaDor.BizPeri.Client.WinUI.Tests
 {
 	public class AmountAndDateFieldTests
 	{
-		public static void Raise(Control control, string method, EventArgs e)
+		internal static void Raise(Control control, string method, EventArgs e)
 		{
-			typeof(Control).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { e });
+			control.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { e });
 		}
 
 		private static bool Refused(TextBox box, char key)

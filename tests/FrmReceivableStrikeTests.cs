@@ -9,7 +9,7 @@ namespace EvtaDor.BizPeri.Client.WinUI.Tests
 {
 	public class FrmReceivableStrikeTests
 	{
-		public static Control Find(Form form, string name)
+		internal static Control Find(Form form, string name)
 		{
 			return form.Controls.Find(name, true)[0];
 		}
