@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Data;
+using System.Diagnostics;
 using System.Drawing;
 using System.Windows.Forms;
 using Infoking.BizPeri.Windows.Control;
@@ -115,9 +116,14 @@ namespace EvtaDor.BizPeri.Client.WinUI.Tests
 				grid.NoMember = "No";
 				grid.DataSource = table;
 				table.Rows.Add(new object[] { "", "c" });
+				table.Rows.Add(new object[] { "", "d" });
+				ArrayList depths = new ArrayList();
+				table.ColumnChanged += delegate { depths.Add(new StackTrace().FrameCount); };
 				table.Rows[0].Delete();
 				Assert.Equal("1", table.Rows[0]["No"]);
-				Assert.Equal("2", table.Rows[1]["No"]);
+				Assert.Equal("3", table.Rows[2]["No"]);
+				Assert.Equal(3, depths.Count);
+				Assert.Equal(depths[0], depths[2]);
 				grid.RowBeginIndex = 0;
 				Assert.Equal("1", table.Rows[1]["No"]);
 

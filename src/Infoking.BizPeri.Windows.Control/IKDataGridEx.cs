@@ -13,6 +13,7 @@ namespace Infoking.BizPeri.Windows.Control
 	{
 		private CurrencyManager numberedList;
 		private string noMember;
+		private bool numbering;
 		private int rowBeginIndex;
 		private bool rowHeaderCheck;
 		private bool showRowIndex;
@@ -88,18 +89,26 @@ namespace Infoking.BizPeri.Windows.Control
 
 		private void NumberRows()
 		{
-			if (this.noMember == null || this.noMember.Length == 0 || this.numberedList == null)
+			if (this.numbering || this.noMember == null || this.noMember.Length == 0 || this.numberedList == null)
 			{
 				return;
 			}
 			PropertyDescriptor no = this.numberedList.GetItemProperties().Find(this.noMember, true);
-			for (int i = 0; i < this.numberedList.Count; i++)
+			this.numbering = true;
+			try
 			{
-				string number = (this.rowBeginIndex + i).ToString();
-				if (Convert.ToString(no.GetValue(this.numberedList.List[i])) != number)
+				for (int i = 0; i < this.numberedList.Count; i++)
 				{
-					no.SetValue(this.numberedList.List[i], number);
+					string number = (this.rowBeginIndex + i).ToString();
+					if (Convert.ToString(no.GetValue(this.numberedList.List[i])) != number)
+					{
+						no.SetValue(this.numberedList.List[i], number);
+					}
 				}
+			}
+			finally
+			{
+				this.numbering = false;
 			}
 		}
 
