@@ -15,8 +15,9 @@ namespace Infoking.Common.Windows.Control
 			using (StringFormat format = new StringFormat(StringFormatFlags.NoClip))
 			using (SolidBrush brush = new SolidBrush(this.ForeColor))
 			{
-				format.Alignment = (align & 0x111) != 0 ? StringAlignment.Near : (align & 0x222) != 0 ? StringAlignment.Center : StringAlignment.Far;
-				format.LineAlignment = align < 0x10 ? StringAlignment.Near : align < 0x100 ? StringAlignment.Center : StringAlignment.Far;
+				format.Alignment = (align & (int)(ContentAlignment.TopLeft | ContentAlignment.MiddleLeft | ContentAlignment.BottomLeft)) != 0 ? StringAlignment.Near
+					: (align & (int)(ContentAlignment.TopCenter | ContentAlignment.MiddleCenter | ContentAlignment.BottomCenter)) != 0 ? StringAlignment.Center : StringAlignment.Far;
+				format.LineAlignment = align < (int)ContentAlignment.MiddleLeft ? StringAlignment.Near : align < (int)ContentAlignment.BottomLeft ? StringAlignment.Center : StringAlignment.Far;
 				e.Graphics.DrawString(this.Text, this.Font, brush, this.ClientRectangle, format);
 			}
 		}
