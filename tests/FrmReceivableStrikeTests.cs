@@ -1,6 +1,5 @@
 using System.Drawing;
 using System.Windows.Forms;
-using EvtaDor.BizPeri.Client.WinUI;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]

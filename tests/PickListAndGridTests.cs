@@ -78,8 +78,7 @@ namespace EvtaDor.BizPeri.Client.WinUI.Tests
 				ArrayList rows = new ArrayList(Table("RMB", "人民币").DefaultView);
 				IKComboBoxEx box = Bind(form, "cbBillCurrency", rows);
 				Assert.Single(box.Items);
-				DataTable more = Table("USD", "美元");
-				rows.Add(more.DefaultView[0]);
+				rows.Add(Table("USD", "美元").DefaultView[0]);
 				AmountAndDateFieldTests.Raise(box, "OnDropDown", EventArgs.Empty);
 				Assert.Equal(2, box.Items.Count);
 			}
